@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace RadDockingStyling
+{
+    public partial class App : Application
+    {
+    }
+}
