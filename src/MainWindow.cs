@@ -13,7 +13,7 @@ namespace RadDockingStyling
             InitializeComponent();
         }
 
-        private void PaneGroup_SelectionChanged(object sender, Telerik.Windows.Controls.RadSelectionChangedEventArgs e)
+        private void PaneGroup_SelectionChanged(object sender, RadSelectionChangedEventArgs e)
         {
 
             RadPane newSelectedDocumentPane = ((RadPaneGroup)sender).SelectedPane;
